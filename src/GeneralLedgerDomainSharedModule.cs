@@ -1,8 +1,8 @@
 /*
  * Wires the general-ledger shared layer into ABP once its dependency modules load. It embeds this
  * assembly's files in the virtual file system, registers the GeneralLedger localization resource
- * with English as default from embedded JSON, and maps exception codes in the GeneralLedger
- * namespace to that resource.
+ * with English as default from embedded JSON, and maps exception codes in the ErrorCode
+ * namespace, the part before the first ':' of every GeneralLedgerErrorCodes code, to that resource.
  */
 using RenneVel.GeneralLedger.Localization;
 using Melteria.Shared;
@@ -42,7 +42,7 @@ public class GeneralLedgerDomainSharedModule : AbpModule
         
         Configure<AbpExceptionLocalizationOptions>(options =>
         {
-            options.MapCodeNamespace("GeneralLedger", typeof(GeneralLedgerResource));
+            options.MapCodeNamespace("ErrorCode", typeof(GeneralLedgerResource));
         });
 
     }
