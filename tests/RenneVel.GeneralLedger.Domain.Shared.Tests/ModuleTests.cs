@@ -12,7 +12,6 @@ using Volo.Abp;
 using Volo.Abp.AspNetCore.ExceptionHandling;
 using Volo.Abp.Domain;
 using Volo.Abp.ExceptionHandling;
-using Volo.Abp.Modularity;
 using Volo.Abp.Modularity.PlugIns;
 using Volo.Abp.Validation;
 using Xunit;
