@@ -25,7 +25,7 @@ public static class OpeningBalanceBatchConsts
     public const int MaxAccountNameLength = 512;
     public const int MaxNotesLength = 512;
     public const int MaxIssueLength = 128;
-    public const int MaxReasonLength = 1024;
+    public const int MaxReasonLength = Posting.PostingConsts.MaxReasonLength;
 
     /// <summary>Default rounding tolerance: 0.01.</summary>
     public const decimal DefaultRoundingTolerance = 0.01m;
